@@ -1,0 +1,95 @@
+using System;
+using System.Windows;
+using System.Collections.Generic;
+using System.Windows.Media;
+using System.Windows.Shapes;
+
+namespace Meltazo.UI.Icons.AllIcons
+{
+    /// <summary>
+    /// Bracket and cross icon with an orange cross; entries in the four lists line up by index.
+    /// </summary>
+    public class JumpToPC : IconPresenter
+    {
+        private List<Path> m_compactPaths = new List<Path>();
+        private List<Path> m_defaultPaths = new List<Path>();
+
+
+        private List<String> m_pathData = new List<string>();
+        private List<double> m_pathOpacity = new List<double>();
+        private List<String> m_pathName = new List<string>();
+        private List<String> m_pathFill = new List<string>();
+
+        public JumpToPC()
+        {
+            // Invisible square with opacity 0 keeps the default icon at 32 by 32.
+            m_pathData.Add(Geometry.Parse("M32,32L0,32 0,0 32,0 32,32z").ToString(System.Globalization.CultureInfo.InvariantCulture));
+            m_pathOpacity.Add(0d);
+            m_pathFill.Add("UI.BrushesDefault");
+            m_pathName.Add("Default0");
+
+            // Brackets 2 units thick, placed 4 units in from each edge.
+            m_pathData.Add(Geometry.Parse("M10,6L6,6 6,10 4,10 4,6 4,4 6,4 10,4 10,6z").ToString(System.Globalization.CultureInfo.InvariantCulture));
+            m_pathOpacity.Add(1d);
+            m_pathFill.Add("UI.BrushesDefault");
+            m_pathName.Add("Default1");
+
+            m_pathData.Add(Geometry.Parse("M26,10L26,6 22,6 22,4 26,4 28,4 28,6 28,10 26,10z").ToString(System.Globalization.CultureInfo.InvariantCulture));
+            m_pathOpacity.Add(1d);
+            m_pathFill.Add("UI.BrushesDefault");
+            m_pathName.Add("Default2");
+
+            m_pathData.Add(Geometry.Parse("M22,26L26,26 26,22 28,22 28,26 28,28 26,28 22,28 22,26z").ToString(System.Globalization.CultureInfo.InvariantCulture));
+            m_pathOpacity.Add(1d);
+            m_pathFill.Add("UI.BrushesDefault");
+            m_pathName.Add("Default3");
+
+            m_pathData.Add(Geometry.Parse("M6,22L6,26 10,26 10,28 6,28 4,28 4,26 4,22 6,22z").ToString(System.Globalization.CultureInfo.InvariantCulture));
+            m_pathOpacity.Add(1d);
+            m_pathFill.Add("UI.BrushesDefault");
+            m_pathName.Add("Default4");
+
+            // Cross centred on 16,16; the orange key sets this icon apart from the others with the
+            // same shape.
+            m_pathData.Add(Geometry.Parse("M24,18L18,18 18,24 14,24 14,18 8,18 8,14 14,14 14,8 18,8 18,14 24,14 24,18z").ToString(System.Globalization.CultureInfo.InvariantCulture));
+            m_pathOpacity.Add(1d);
+            m_pathFill.Add("UI.BrushesOrange");
+            m_pathName.Add("Default5");
+
+            // Transparent compact frame, 16 units square, offset to 48,8.
+            m_pathData.Add(Geometry.Parse("M64,24L48,24 48,8 64,8 64,24z").ToString(System.Globalization.CultureInfo.InvariantCulture));
+            m_pathOpacity.Add(0d);
+            m_pathFill.Add("UI.BrushesDefault");
+            m_pathName.Add("Compact0");
+
+            m_pathData.Add(Geometry.Parse("M52,9L49,9 49,12 48,12 48,9 48,8 49,8 52,8 52,9z").ToString(System.Globalization.CultureInfo.InvariantCulture));
+            m_pathOpacity.Add(1d);
+            m_pathFill.Add("UI.BrushesDefault");
+            m_pathName.Add("Compact1");
+
+            m_pathData.Add(Geometry.Parse("M63,12L63,9 60,9 60,8 63,8 64,8 64,9 64,12 63,12z").ToString(System.Globalization.CultureInfo.InvariantCulture));
+            m_pathOpacity.Add(1d);
+            m_pathFill.Add("UI.BrushesDefault");
+            m_pathName.Add("Compact2");
+
+            m_pathData.Add(Geometry.Parse("M60,23L63,23 63,20 64,20 64,23 64,24 63,24 60,24 60,23z").ToString(System.Globalization.CultureInfo.InvariantCulture));
+            m_pathOpacity.Add(1d);
+            m_pathFill.Add("UI.BrushesDefault");
+            m_pathName.Add("Compact3");
+
+            m_pathData.Add(Geometry.Parse("M49,20L49,23 52,23 52,24 49,24 48,24 48,23 48,20 49,20z").ToString(System.Globalization.CultureInfo.InvariantCulture));
+            m_pathOpacity.Add(1d);
+            m_pathFill.Add("UI.BrushesDefault");
+            m_pathName.Add("Compact4");
+
+            // Compact cross centred at 56,16, same orange key.
+            m_pathData.Add(Geometry.Parse("M61,17L57,17 57,21 55,21 55,17 51,17 51,15 55,15 55,11 57,11 57,15 61,15 61,17z").ToString(System.Globalization.CultureInfo.InvariantCulture));
+            m_pathOpacity.Add(1d);
+            m_pathFill.Add("UI.BrushesOrange");
+            m_pathName.Add("Compact5");
+
+            // Last step, so all twelve entries are passed together.
+            AddPathsToCanvas(m_pathName, m_pathData, m_pathFill, m_pathOpacity);
+        }
+    }
+}

@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Media;
+using System.Windows.Shapes;
+using System.Globalization;
+
+namespace Meltazo.UI.Icons.AllIcons
+{
+  /// <summary>
+  /// Same outlines as the orange warning; only the corner square's fill differs in the full-size
+  /// version.
+  /// </summary>
+  public class MaterialTempRed : IconPresenter
+  {
+    List<Path> m_compactPaths = new List<Path>();
+    List<Path> m_defaultPaths = new List<Path>();
+
+    /// <summary>
+    /// Parallel lists: one entry per outline in each, at the same index.
+    /// </summary>
+    List<String> m_pathData = new List<String>();
+    List<Double> m_pathOpacity = new List<Double>();
+    List<String> m_pathName = new List<String>();
+    List<String> m_pathFill = new List<String>();
+
+    public MaterialTempRed()
+    {
+      // Round trip through the invariant culture keeps '.' as the decimal separator in the stored
+      // text.
+      m_pathData.Add(Geometry.Parse("M32,32L0,32 0,0 32,0 32,32z").ToString(CultureInfo.InvariantCulture));
+      // Invisible 0 to 32 square that fixes the full-size drawing area.
+      m_pathOpacity.Add(0);
+      m_pathFill.Add("UI.BrushesDefault");
+      m_pathName.Add("Default0");
+      m_pathData.Add(Geometry.Parse("M23,12L18,12 18,11 24,11 24,21 23,21 23,12z M21,27L9,27 9,12 14,12 14,11 8,11 8,28 21,28 21,27z").ToString(CultureInfo.InvariantCulture));
+      m_pathOpacity.Add(1);
+      m_pathFill.Add("UI.BrushesDefault");
+      m_pathName.Add("Default1");
+      m_pathData.Add(Geometry.Parse("M23,23L32,23 32,32 23,32 23,23z").ToString(CultureInfo.InvariantCulture));
+      m_pathOpacity.Add(1);
+      // Red fill on the corner square is what sets this icon apart from the orange one.
+      m_pathFill.Add("UI.BrushesRed");
+      m_pathName.Add("Default2");
+      m_pathData.Add(Geometry.Parse("M21,21L21.4,21C21.4,20.8 21.5,20.5 21.5,20.3 21.5,18.4 20.1,16.7 19.1,15.8L19.1,6.9C19.1,5.2 17.6,3.7 16.1,3.7 14.6,3.7 13.1,5.1 13.1,6.9L13.1,15.7C12.1,16.7 10.7,18.4 10.7,20.2 10.7,23.1 13.2,25.5 16.1,25.5 18.3,25.5 20.3,24.2 21.1,22.2L21.1,21z M16,23.6C14.2,23.6 12.7,22.1 12.7,20.3 12.7,19 13.4,17.8 14.6,17.3L15,17 15,6.9C15,6.2 15.7,5.7 16,5.7 16.3,5.7 17,6.2 17,6.9L17,17 17.5,17.3C18.7,17.8 19.3,19 19.3,20.3 19.3,22.1 17.8,23.6 16,23.6z").ToString(CultureInfo.InvariantCulture));
+      m_pathOpacity.Add(1);
+      m_pathFill.Add("UI.BrushesDefault");
+      m_pathName.Add("Default3");
+      // Invisible square for the compact version, x 48 to 64 and y 8 to 24: 16 units each way.
+      m_pathData.Add(Geometry.Parse("M64,24L48,24 48,8 64,8 64,24z").ToString(CultureInfo.InvariantCulture));
+      m_pathOpacity.Add(0);
+      m_pathFill.Add("UI.BrushesDefault");
+      m_pathName.Add("Compact0");
+      m_pathData.Add(Geometry.Parse("M60,20L64,20 64,24 60,24 60,20z").ToString(CultureInfo.InvariantCulture));
+      m_pathOpacity.Add(1);
+      m_pathFill.Add("UI.BrushesOrange");
+      m_pathName.Add("Compact1");
+      m_pathData.Add(Geometry.Parse("M59,16L58,16 58,15 60,15 60,17 59,17 59,16z M57,22L53,22 53,16 54,16 54,15 52,15 52,23 57,23 57,22z").ToString(CultureInfo.InvariantCulture));
+      m_pathOpacity.Add(1);
+      m_pathFill.Add("UI.BrushesDefault");
+      m_pathName.Add("Compact2");
+      m_pathData.Add(Geometry.Parse("M57,17.3L57,17 57,10C57,9.5 56.5,9 56,9 55.5,9 55,9.5 55,10L55,17.3C54.4,17.6 54,18.3 54,19 54,20.1 54.9,21 56,21 56.4,21 56.7,20.9 57,20.7L57,17.3z").ToString(CultureInfo.InvariantCulture));
+      m_pathOpacity.Add(1);
+      m_pathFill.Add("UI.BrushesDefault");
+      m_pathName.Add("Compact3");
+
+      AddPathsToCanvas(m_pathName, m_pathData, m_pathFill, m_pathOpacity);
+    }
+  }
+}
