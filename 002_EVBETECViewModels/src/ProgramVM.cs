@@ -188,7 +188,7 @@ namespace EVBETEC.ViewModels
 			TemplateViewModel templateViewModel = null;
 			switch (inputElement.InputType)
 			{
-			case InputElementType.InputText:
+			case InputElementType.Text:
 			{
 				templateViewModel = new TextBoxTemplate();
 				((TextBoxTemplate)templateViewModel).ParentStepID = stepID;
@@ -207,13 +207,13 @@ namespace EVBETEC.ViewModels
 					((TextBoxTemplate)templateViewModel).MinLimit = ((TextElementData)inputElement).MinLimit;
 					((TextBoxTemplate)templateViewModel).MaxLimit = ((TextElementData)inputElement).MaxLimit;
 				}
-				else if (UnitsType.Metric == units)
+				else if (UnitsType.MM == units)
 				{
 					((TextBoxTemplate)templateViewModel).TextValue = ((TextElementData)inputElement).MetricValue;
 					((TextBoxTemplate)templateViewModel).MinLimit = ((TextElementData)inputElement).MinLimitMetric;
 					((TextBoxTemplate)templateViewModel).MaxLimit = ((TextElementData)inputElement).MaxLimitMetric;
 				}
-				else if (units == UnitsType.English)
+				else if (units == UnitsType.Inch)
 				{
 					((TextBoxTemplate)templateViewModel).TextValue = ((TextElementData)inputElement).InchValue;
 					((TextBoxTemplate)templateViewModel).MinLimit = ((TextElementData)inputElement).MinLimitInch;
@@ -226,7 +226,7 @@ namespace EVBETEC.ViewModels
 				((TextBoxTemplate)templateViewModel).LabelColoumnWidth = new GridLength(inputElement.LabelWidth, GridUnitType.Pixel);
 				break;
 			}
-			case InputElementType.ComboBox:
+			case InputElementType.DropDown:
 			{
 				templateViewModel = new ComboBoxTemplate();
 				((ComboBoxTemplate)templateViewModel).ParentStepID = stepID;
@@ -286,7 +286,7 @@ namespace EVBETEC.ViewModels
 				((CheckBoxTemplate)templateViewModel).OptionChangedCommand.Execute((CheckBoxTemplate)templateViewModel);
 				break;
 			}
-			case InputElementType.RadioButton:
+			case InputElementType.Radio:
 			{
 				RadioCollection radioCollection = new RadioCollection();
 				radioCollection.ParentStepID = stepID;
@@ -388,6 +388,7 @@ namespace EVBETEC.ViewModels
 					}
 				}
 				checkBoxTemplate.NotifyTemplates();
+				ConditionalVisibility.InvokeSubjectChanged(checkBoxTemplate.InputData.ID);
 			}
 		}
 
@@ -410,6 +411,7 @@ namespace EVBETEC.ViewModels
 					}
 				}
 				radioCollection.NotifyCollection();
+				ConditionalVisibility.InvokeSubjectChanged(radioCollection.InputData.ID);
 			}
 		}
 
@@ -429,6 +431,7 @@ namespace EVBETEC.ViewModels
 				}
 				comboBoxTemplate.NotifyOptions();
 				comboBoxTemplate.NotifyTemplates();
+				ConditionalVisibility.InvokeSubjectChanged(comboBoxTemplate.InputData.ID);
 			}
 		}
 

@@ -5,6 +5,7 @@ using System.Linq;
 using EVBETEC.Model;
 using EVBETEC.Model.Data;
 using EVBETEC.UIHelperClasses;
+using EVBETEC.ViewModels.Models;
 using Xunit;
 
 namespace EVBETEC.Tests
@@ -126,6 +127,20 @@ namespace EVBETEC.Tests
 			Assert.Equal("Two capital letters, then digits.", code.ErrorMsg);
 			Assert.Equal("AB12", code.Value);
 			Assert.False(code.Convert);
+		}
+
+		[Fact]
+		public void FetchWizardDataAsksForTheUnits()
+		{
+			InputDataManager manager = new InputDataManager();
+			List<UnitsType> asked = new List<UnitsType>();
+			manager.ShowUnitsDialog += (sender, unit) => asked.Add(unit);
+
+			manager.fetchWizardData(Kit.Config, Kit.Strings, Kit.Documents, Kit.Help);
+
+			Assert.Equal(new List<UnitsType> { UnitsType.Inch }, asked);
+			Assert.Equal("Kit wizard", manager.DataFromXML.UserInputs.Title);
+			Assert.Equal("Wall bracket kit", manager.strings.GetStringForID("kitdesc"));
 		}
 
 		[Fact]

@@ -1,0 +1,160 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using EVBETEC.Model.Data;
+using EVBETEC.ViewModels;
+using EVBETEC.ViewModels.Models;
+using Xunit;
+
+namespace EVBETEC.Tests
+{
+	/// <summary>
+	/// The wizard's view models as ProgramVM joins them: ProgramVM itself and the text and drop-down
+	/// templates hold WPF types and cannot load under Mono, so the steps are built here from the
+	/// check-box and radio templates, and the value changes call ConditionalVisibility as
+	/// ProgramVM's change handlers do.
+	/// </summary>
+	public class ViewModelTests
+	{
+		private readonly ErrorMessageBoxVM m_errors = new ErrorMessageBoxVM();
+
+		private static CheckBoxTemplate CheckBox(string id, int stepID, params object[] conditions)
+		{
+			return new CheckBoxTemplate { InputData = new CheckBoxElementData { ID = id }, ParentStepID = stepID, VisibilityCondition = new Queue(conditions) };
+		}
+
+		private static RadioCollection Radio(string id, int stepID, string checkedID, params string[] optionIDs)
+		{
+			RadioCollection radio = new RadioCollection { InputData = new ChoicesElementData { ID = id }, ParentStepID = stepID, VisibilityCondition = new Queue() };
+			foreach (string optionID in optionIDs)
+			{
+				radio.AddItem(new RadioButtonTemplate { ID = optionID, GroupName = id, IsValueChecked = optionID == checkedID });
+			}
+			return radio;
+		}
+
+		private static StepTemplate Step(int stepID, params TemplateViewModel[] items)
+		{
+			StepTemplate step = new StepTemplate { StepID = stepID, StepHeaderName = "Step " + stepID, VisibilityCondition = new Queue() };
+			foreach (TemplateViewModel item in items)
+			{
+				step.StepItems.Add(item);
+			}
+			return step;
+		}
+
+		private static void Check(RadioCollection radio, string optionID)
+		{
+			foreach (RadioButtonTemplate item in radio.RadioItems)
+			{
+				item.IsValueChecked = item.ID == optionID;
+			}
+			ConditionalVisibility.InvokeSubjectChanged(radio.InputData.ID);
+		}
+
+		private static void Check(CheckBoxTemplate checkBox, bool value)
+		{
+			checkBox.IsValueChecked = value;
+			ConditionalVisibility.InvokeSubjectChanged(checkBox.InputData.ID);
+		}
+
+		[Fact]
+		public void ValueChangesShowAndHideObserversByOrAndNot()
+		{
+			CheckBoxTemplate extras = CheckBox("extras", 1);
+			RadioCollection mount = Radio("mount", 1, "wall", "wall", "floor");
+			CheckBoxTemplate painted = CheckBox("painted", 1);
+			// extras = true || (mount = wall && !(painted = true)), in the parser's postfix order.
+			CheckBoxTemplate length = CheckBox("length", 2,
+				new InputElementCondition("extras", "true"), new InputElementCondition("mount", "wall"), new InputElementCondition("painted", "true"), "!", "&&", "||");
+			ConditionalVisibility.initialize(new ObservableCollection<BaseViewModel> { Step(1, extras, mount, painted), Step(2, length) }, m_errors);
+			Assert.True(length.IsVisible);
+
+			Check(mount, "floor");
+			Assert.False(length.IsVisible);
+			Check(extras, true);
+			Assert.True(length.IsVisible);
+			Check(extras, false);
+			Check(mount, "wall");
+			Assert.True(length.IsVisible);
+			Check(painted, true);
+			Assert.False(length.IsVisible);
+			Assert.Empty(m_errors.ErrorMessages);
+		}
+
+		[Fact]
+		public void UnknownSourceIsReportedInTheErrorBox()
+		{
+			CheckBoxTemplate observer = CheckBox("observer", 1, new InputElementCondition("nosuch", "true"));
+
+			ConditionalVisibility.initialize(new ObservableCollection<BaseViewModel> { Step(1, observer) }, m_errors);
+
+			Assert.True(m_errors.IsVisible);
+			Assert.Equal("Invalid condition", m_errors.Title);
+			string message = Assert.Single(m_errors.ErrorMessages);
+			Assert.StartsWith("The conditions of this element will not be checked.\nElement ID: observer\tStep Number: 1", message);
+			Assert.EndsWith("A condition names an element that does not exist.\nSourceID: nosuch", message);
+		}
+
+		[Fact]
+		public void NavigationStopsAtAStepAlteredByALaterChange()
+		{
+			CheckBoxTemplate extras = CheckBox("extras", 1, new object[0]);
+			CheckBoxTemplate bolts = CheckBox("bolts", 2, new InputElementCondition("extras", "true"));
+			StepTemplate first = Step(1, extras), second = Step(2, bolts), third = Step(3);
+			RightPanelVM wizard = new RightPanelVM();
+			foreach (StepTemplate step in new[] { first, second, third })
+			{
+				wizard.AddContentItem(step);
+			}
+			wizard.SetFirstStep();
+			ConditionalVisibility.initialize(wizard.ContentItems, m_errors);
+			wizard.NotifyContent();
+			Assert.False(wizard.BackCommand.CanExecute(null));
+			Assert.False(wizard.GoToStepCommand.CanExecute(third));
+
+			wizard.NextCommand.Execute(null);
+			wizard.NextCommand.Execute(null);
+			Assert.Same(third, wizard.CurrentStep);
+			Assert.False(wizard.NextCommand.CanExecute(null));
+			wizard.GoToStepCommand.Execute(first);
+			Assert.True(first.IsCurrent);
+			Assert.False(third.IsCurrent);
+
+			// Showing an input of step 2 stops the way at step 2 until the user has been there.
+			Check(extras, true);
+			Assert.True(bolts.IsVisible);
+			Assert.Equal(1, ConditionalVisibility.StopStepIndex);
+			Assert.False(wizard.GoToStepCommand.CanExecute(third));
+			wizard.GoToStepCommand.Execute(third);
+			Assert.Same(first, wizard.CurrentStep);
+			wizard.NextCommand.Execute(null);
+			Assert.Equal(2, ConditionalVisibility.StopStepIndex);
+			Assert.True(wizard.GoToStepCommand.CanExecute(third));
+
+			// Leaving the wizard and coming back returns to the step the user was on.
+			wizard.ClearContent();
+			foreach (StepTemplate step in new[] { first, second, third })
+			{
+				wizard.AddContentItem(step);
+			}
+			wizard.SetToPreviousInstance();
+			Assert.Same(second, wizard.CurrentStep);
+		}
+
+		[Fact]
+		public void UnitsDialogReportsTheChosenUnit()
+		{
+			UnitsVM units = new UnitsVM { IsUnitsDialogVisible = true };
+			List<bool> chosen = new List<bool>();
+			units.SetUnitsEvent += (sender, isMM) => chosen.Add(isMM);
+
+			units.OkCommand.Execute(null);
+			units.SelectedUnit = "inch";
+			units.OkCommand.Execute(null);
+
+			Assert.Equal(new[] { true, false }, chosen);
+			Assert.False(units.IsUnitsDialogVisible);
+		}
+	}
+}
