@@ -6,6 +6,7 @@ using System.Windows.Media;
 using System.Windows.Shapes;
 using System.IO;
 using System.Windows.Markup;
+using Path = System.Windows.Shapes.Path;
 
 namespace Meltazo.UI.Icons.AllIcons
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Meltazo.Presentation;
 using System.Windows.Shapes;
 using System.Windows.Media;
 using System.Windows.Controls;

@@ -5,7 +5,6 @@ namespace Meltazo.UI.Icons.AllIcons
    using System.Globalization;
    using System.Collections.Generic;
    using System.Windows.Media;
-   using Meltazo.UI.Internal;
    #endregion
 
    /// <summary>

@@ -1,4 +1,3 @@
-using Meltazo.UI.Icons.Helpers;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Windows.Media;

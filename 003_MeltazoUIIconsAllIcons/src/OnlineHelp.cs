@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Media.Animation;
 using System.Windows;
-using Meltazo.Foundation.Core.BaseTypes;
 using System.Windows.Controls;
 using System.Collections.Generic;
 using System.Windows.Shapes;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Media;
-using Meltazo.UI.Icons.Controls.Brushes;
 using System.Windows.Shapes;
 
 namespace Meltazo.UI.Icons.AllIcons

@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Media;
 using System.Windows.Shapes;
-using Meltazo.UI.Icons.IconPresenters;
 
 namespace Meltazo.UI.Icons.AllIcons
 {

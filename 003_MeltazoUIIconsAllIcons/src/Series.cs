@@ -2,7 +2,6 @@ using System;
 using System.Windows.Media;
 using System.Windows.Shapes;
 using System.Collections.Generic;
-using Meltazo.UI.Icons.VectorFactory;
 
 namespace Meltazo.UI.Icons.AllIcons
 {

@@ -7,7 +7,6 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using System.Windows.Shapes;
 
-using Meltazo.Wire.BindingConverters;
 
 namespace Meltazo.UI.Icons.AllIcons
 {
