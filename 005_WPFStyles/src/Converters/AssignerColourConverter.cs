@@ -2,7 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Data;
 using System.Windows.Media;
-using WPF_Styles.CustomControls.Assigner;
+using static WPF_Styles.CustomControls.Assigner;
 
 
 namespace WPF_Styles.Converters

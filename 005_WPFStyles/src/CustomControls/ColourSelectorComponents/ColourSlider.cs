@@ -93,7 +93,7 @@ namespace WPF_Styles.CustomControls.ColourSelectorComponents
             }
 
             System.Drawing.Color dncColour = (System.Drawing.Color)e.NewValue;
-            SolidColorBrush newColour = new SolidColorBrush(Color.FromArgb(dncColour.A, dncColour.R, dncColour.G, dncColour.B));
+            SolidColorBrush newColour = new SolidColorBrush(System.Windows.Media.Color.FromArgb(dncColour.A, dncColour.R, dncColour.G, dncColour.B));
             // The brush is written only when its colour changes. This ends the loop between
             // ColourBrush and the base colour, where each callback sets the other.
             if (!newColour.Color.Equals(slider.ColourBrush.Color))
