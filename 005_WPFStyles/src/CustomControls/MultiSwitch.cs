@@ -70,8 +70,7 @@ namespace WPF_Styles.CustomControls
         public static readonly DependencyProperty AnimateChangesProperty;
         public static readonly DependencyProperty ItemPaddingProperty;
         /// <summary>
-        /// ItemWidth has no default metadata, so it is 0 until something sets it. Until then every
-        /// index times ItemWidth is 0 and the selector stays at the left.
+        /// ItemWidth is the control's width shared by its items, set whenever the control is resized.
         /// </summary>
         internal static readonly DependencyProperty ItemWidthProperty;
         internal static readonly DependencyProperty TabbedToFocusProperty;
@@ -439,7 +438,8 @@ namespace WPF_Styles.CustomControls
             base.OnRenderSizeChanged(sizeInfo);
 
             // Resizing can change the slot positions and the clamp limit, so the selector snaps
-            // without animation to the current index.
+            // without animation to the current index. The items share the control's width.
+            ItemWidth = Items.Count == 0 ? 0d : sizeInfo.NewSize.Width / Items.Count;
             AnimateSelector(m_selectionRectTransform.X, SelectedIndex * ItemWidth, 0);
         }
 
