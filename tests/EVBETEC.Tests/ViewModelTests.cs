@@ -2,6 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using EVBETEC.Model.Data;
+using EVBETEC.UIHelperClasses.Commanding;
 using EVBETEC.ViewModels;
 using EVBETEC.ViewModels.Models;
 using Xunit;
@@ -155,6 +156,30 @@ namespace EVBETEC.Tests
 
 			Assert.Equal(new[] { true, false }, chosen);
 			Assert.False(units.IsUnitsDialogVisible);
+		}
+
+		[Fact]
+		public void DocumentLinksShowTheirGroups()
+		{
+			Kit.PinCulture();
+			InputDataManager extractor = new InputDataManager();
+			extractor.fetchWizardData(Kit.Config, Kit.Strings, Kit.Documents, Kit.Help);
+			LeftPanelVM links = new LeftPanelVM();
+			RightPanelVM right = new RightPanelVM();
+			DocumentsVM documents = new DocumentsVM(extractor, links, right);
+			links.LinkSelectedCommand = new RelayCommand(documents.RightPanelContent);
+
+			documents.showDocumentLinks();
+			links.SelectedLink = links.Links[0];
+
+			Assert.Equal(Constants.ItemsInListBox, right.TemplateIdentifier);
+			Assert.True(right.IsItemsVisible);
+			Assert.Equal(3, documents.Documents.Count);
+			Assert.Equal(Constants.ReadMeLink, ((ListItemTemplate)links.Links[1]).Identifier);
+			links.SelectedLink = links.Links[1];
+			Assert.Equal(Constants.ReadMeControl, right.TemplateIdentifier);
+			Assert.StartsWith("Wall bracket kit EV-1000", documents.ReadMeText);
+			Assert.Equal(new Dictionary<int, string> { { 0, "Ctrl+D" }, { 1, "Ctrl+R" } }, documents.KeyGestures);
 		}
 	}
 }
