@@ -67,7 +67,7 @@ namespace WPF_Styles.CustomControls
             DefaultStyleKeyProperty.OverrideMetadata(typeof(ColourPicker), new FrameworkPropertyMetadata(typeof(ColourPicker)));
         }
 
-        internal ColourPicker()
+        public ColourPicker()
         {
             Unloaded += ColourPicker_Unloaded;
         }

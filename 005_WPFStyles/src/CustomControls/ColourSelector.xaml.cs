@@ -8,7 +8,7 @@ using System.Windows.Media;
 namespace WPF_Styles.CustomControls
 {
     /// <summary>Interaction logic for ColourSelector.xaml</summary>
-    public class ColourSelector : UserControl
+    public partial class ColourSelector : UserControl
     {
         #region Fields
         /// <summary>Backing field for UseAlpha dependency property.</summary>
@@ -73,6 +73,7 @@ namespace WPF_Styles.CustomControls
             // The palette buttons carry a brush as the command parameter. SelectColour casts it to
             // SolidColorBrush.
             CommandBindings.Add(new CommandBinding(SelectColourCommand, SelectColour));
+            InitializeComponent();
         }
         #endregion
         #region Properties

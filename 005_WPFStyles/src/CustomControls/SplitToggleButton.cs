@@ -33,6 +33,14 @@ namespace WPF_Styles.CustomControls
         private ToggleButton m_mainToggleButton = null;
 
         /// <summary>
+        /// Its own template, whose "PART_Button" is a ToggleButton.
+        /// </summary>
+        static SplitToggleButton()
+        {
+            DefaultStyleKeyProperty.OverrideMetadata(typeof(SplitToggleButton), new FrameworkPropertyMetadata(typeof(SplitToggleButton)));
+        }
+
+        /// <summary>
         /// Gets or sets whether the button is checked
         /// </summary>
         public bool? IsChecked
