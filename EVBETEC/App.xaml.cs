@@ -21,6 +21,8 @@ namespace EVBETEC
 			main.Load();
 			MainWindow window = new MainWindow { DataContext = main };
 			MainWindow = window;
+			// The program ends with its window, not with a message box shown while the kit loads.
+			window.Closed += (sender, args) => Shutdown();
 			window.Show();
 		}
 	}

@@ -95,6 +95,24 @@ namespace EVBETEC.Tests
 			string message = Assert.Single(m_errors.ErrorMessages);
 			Assert.StartsWith("The conditions of this element will not be checked.\nElement ID: observer\tStep Number: 1", message);
 			Assert.EndsWith("A condition names an element that does not exist.\nSourceID: nosuch", message);
+
+			m_errors.OkCommand.Execute(null);
+			Assert.Empty(m_errors.ErrorMessages);
+			Assert.False(m_errors.IsVisible);
+		}
+
+		[Fact]
+		public void ConditionOnAHiddenInputIsReported()
+		{
+			CheckBoxTemplate extras = CheckBox("extras", 1);
+			CheckBoxTemplate bolts = CheckBox("bolts", 1, new InputElementCondition("extras", "true"));
+			CheckBoxTemplate washers = CheckBox("washers", 2, new InputElementCondition("bolts", "true"));
+			ConditionalVisibility.initialize(new ObservableCollection<BaseViewModel> { Step(1, extras, bolts), Step(2, washers) }, m_errors);
+			Assert.False(bolts.IsVisible);
+
+			Assert.Equal("Condition on a hidden element", m_errors.Title);
+			Assert.Contains("A condition reads an element that is hidden.\nCondition:\nSourceID: bolts\tExpected Value: true", Assert.Single(m_errors.ErrorMessages));
+			Assert.False(washers.IsVisible);
 		}
 
 		[Fact]
@@ -141,6 +159,33 @@ namespace EVBETEC.Tests
 			}
 			wizard.SetToPreviousInstance();
 			Assert.Same(second, wizard.CurrentStep);
+		}
+
+		/// <summary>
+		/// An input whose value is not valid, as a text box with wrong text is.
+		/// </summary>
+		private class InvalidInput : TemplateViewModel
+		{
+			public override bool HasError
+			{
+				get { return true; }
+			}
+		}
+
+		[Fact]
+		public void NextWaitsForTheVisibleInputsOfTheStepToBeValid()
+		{
+			InvalidInput invalid = new InvalidInput { InputData = new TextElementData { ID = "code" }, ParentStepID = 1, VisibilityCondition = new Queue() };
+			RightPanelVM wizard = new RightPanelVM();
+			wizard.AddContentItem(Step(1, invalid));
+			wizard.AddContentItem(Step(2));
+			wizard.SetFirstStep();
+			ConditionalVisibility.initialize(wizard.ContentItems, m_errors);
+			wizard.NotifyContent();
+
+			Assert.False(wizard.NextCommand.CanExecute(null));
+			invalid.IsVisible = false;
+			Assert.True(wizard.NextCommand.CanExecute(null));
 		}
 
 		[Fact]
