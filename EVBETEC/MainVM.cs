@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using EVBETEC.Model.Data;
+using EVBETEC.UIHelperClasses;
 using EVBETEC.UIHelperClasses.Commanding;
 using EVBETEC.ViewModels;
 using EVBETEC.ViewModels.Models;
@@ -110,16 +111,34 @@ namespace EVBETEC
 		}
 
 		/// <summary>
-		/// Reads the kit and makes its links: the wizard first, then the document groups.
+		/// Reads the kit and makes its links: the wizard first, then the document groups. A kit
+		/// that cannot be read at all is reported, and none of it is shown; false then.
 		/// </summary>
-		public void Load()
+		public bool Load()
 		{
-			Extractor.fetchWizardData(Path.Combine(m_kitFolder, "KitConfig.xml"), Path.Combine(m_kitFolder, "Strings.xml"), Path.Combine(m_kitFolder, "Documents"), Path.Combine(m_kitFolder, "Help"));
+			bool isRead = true;
+			try
+			{
+				Extractor.fetchWizardData(Path.Combine(m_kitFolder, "KitConfig.xml"), Path.Combine(m_kitFolder, "Strings.xml"), Path.Combine(m_kitFolder, "Documents"), Path.Combine(m_kitFolder, "Help"));
+			}
+			catch (Exception ex)
+			{
+				ErrorLog.LogExceptionAndReport(ex, ex.Message, "Error");
+				// Empty data, not null: the units dialog may already have been asked for, and its
+				// answer is written to the data.
+				Extractor.DataFromXML = new WizardData();
+				RightPanel.setVisibility(actions: false, wizard: false, items: false);
+				isRead = false;
+			}
 			About.KitInfo = Extractor.DataFromXML.KitInfoData;
 			LeftPanel.Links.Clear();
-			Program.showWizardLink();
-			Documents.showDocumentLinks();
+			if (isRead)
+			{
+				Program.showWizardLink();
+				Documents.showDocumentLinks();
+			}
 			LinksChanged?.Invoke(this, EventArgs.Empty);
+			return isRead;
 		}
 
 		/// <summary>
@@ -127,8 +146,10 @@ namespace EVBETEC
 		/// </summary>
 		private void Refresh()
 		{
-			Load();
-			RebuildWizard();
+			if (Load())
+			{
+				RebuildWizard();
+			}
 		}
 
 		private void RebuildWizard()

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using EVBETEC.Model.Data;
 using EVBETEC.UIHelperClasses.Commanding;
 using EVBETEC.ViewModels.Models;
@@ -22,7 +23,7 @@ namespace EVBETEC.ViewModels
 
 		private readonly Dictionary<ListItemTemplate, DocumentDataGroup> m_groups = new Dictionary<ListItemTemplate, DocumentDataGroup>();
 
-		private List<DocumentData> m_documents;
+		private List<KeyValuePair<string, DocumentData>> m_documents;
 
 		private string m_readMeText;
 
@@ -41,7 +42,11 @@ namespace EVBETEC.ViewModels
 		/// </summary>
 		public RelayCommand OpenDocumentCommand { get; private set; }
 
-		public List<DocumentData> Documents
+		/// <summary>
+		/// The chosen group's documents, each under its title: the view binds properties, and
+		/// DocumentData holds fields.
+		/// </summary>
+		public List<KeyValuePair<string, DocumentData>> Documents
 		{
 			get
 			{
@@ -118,7 +123,7 @@ namespace EVBETEC.ViewModels
 			}
 			else
 			{
-				Documents = group.Documents;
+				Documents = group.Documents.Select(document => new KeyValuePair<string, DocumentData>(document.Title, document)).ToList();
 				m_rightpanelVM.TemplateIdentifier = Constants.ItemsInListBox;
 			}
 			m_rightpanelVM.setVisibility(actions: false, wizard: false, items: true);

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Linq;
 using EVBETEC.UIHelperClasses.Commanding;
@@ -168,18 +170,15 @@ namespace EVBETEC.ViewModels
 		}
 
 		/// <summary>
-		/// Called once the content is complete: from then on every change of an element updates
-		/// whether Back, Next and the step headers may be used.
+		/// Called once the content is complete: from then on every change of an element, or of
+		/// the inputs its value brings in, updates whether Back, Next and the step headers may be
+		/// used.
 		/// </summary>
 		public void NotifyContent()
 		{
 			foreach (StepTemplate step in ContentItems.OfType<StepTemplate>())
 			{
-				foreach (TemplateViewModel item in step.StepItems)
-				{
-					item.PropertyChanged -= OnStepItemChanged;
-					item.PropertyChanged += OnStepItemChanged;
-				}
+				Watch(step.StepItems);
 			}
 			NotifyPropertyChanged("ContentItems");
 			NotifyPropertyChanged("CurrentStep");
@@ -223,7 +222,34 @@ namespace EVBETEC.ViewModels
 		{
 			int next = m_currentStepIndex + 1;
 			return m_currentStepIndex >= 0 && next < ContentItems.Count && next <= ConditionalVisibility.StopStepIndex
-				&& !CurrentStep.StepItems.Any(item => item.IsVisible && item.HasError);
+				&& !VisibleInputs(CurrentStep.StepItems).Any(item => item.HasError);
+		}
+
+		/// <summary>
+		/// The visible inputs, each followed by the visible inputs that its value brings in.
+		/// </summary>
+		private static IEnumerable<TemplateViewModel> VisibleInputs(IEnumerable<BaseViewModel> items)
+		{
+			foreach (TemplateViewModel item in items.OfType<TemplateViewModel>().Where(item => item.IsVisible))
+			{
+				yield return item;
+				foreach (TemplateViewModel template in item.AreTemplatesVisible ? VisibleInputs(item.RunTimeTemplates) : Enumerable.Empty<TemplateViewModel>())
+				{
+					yield return template;
+				}
+			}
+		}
+
+		private void Watch(IEnumerable<BaseViewModel> items)
+		{
+			foreach (TemplateViewModel item in items.OfType<TemplateViewModel>())
+			{
+				item.PropertyChanged -= OnStepItemChanged;
+				item.PropertyChanged += OnStepItemChanged;
+				item.RunTimeTemplates.CollectionChanged -= OnRunTimeTemplatesChanged;
+				item.RunTimeTemplates.CollectionChanged += OnRunTimeTemplatesChanged;
+				Watch(item.RunTimeTemplates);
+			}
 		}
 
 		private bool CanGoToStep(object parameter)
@@ -258,6 +284,18 @@ namespace EVBETEC.ViewModels
 
 		private void OnStepItemChanged(object sender, PropertyChangedEventArgs e)
 		{
+			RefreshCommands();
+		}
+
+		/// <summary>
+		/// A changed value brings in other inputs: they are watched too.
+		/// </summary>
+		private void OnRunTimeTemplatesChanged(object sender, NotifyCollectionChangedEventArgs e)
+		{
+			if (e.NewItems != null)
+			{
+				Watch(e.NewItems.OfType<BaseViewModel>());
+			}
 			RefreshCommands();
 		}
 

@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using EVBETEC.Model.Data;
 using EVBETEC.UIHelperClasses.Commanding;
 using EVBETEC.ViewModels;
@@ -189,6 +190,30 @@ namespace EVBETEC.Tests
 		}
 
 		[Fact]
+		public void NextWaitsForTheVisibleInputsThatAValueBringsIn()
+		{
+			CheckBoxTemplate extras = CheckBox("extras", 1);
+			RightPanelVM wizard = new RightPanelVM();
+			wizard.AddContentItem(Step(1, extras));
+			wizard.AddContentItem(Step(2));
+			wizard.SetFirstStep();
+			ConditionalVisibility.initialize(wizard.ContentItems, m_errors);
+			wizard.NotifyContent();
+			int changes = 0;
+			wizard.NextCommand.CanExecuteChanged += (sender, e) => changes++;
+
+			// As ProgramVM's check-box handler brings in the inputs of the checked state.
+			InvalidInput bolts = new InvalidInput { InputData = new TextElementData { ID = "bolts" }, ParentStepID = 1, VisibilityCondition = new Queue() };
+			extras.AreTemplatesVisible = true;
+			extras.AddTemplate(bolts);
+			Assert.Equal(2, changes);
+			Assert.False(wizard.NextCommand.CanExecute(null));
+			bolts.IsVisible = false;
+			Assert.Equal(3, changes);
+			Assert.True(wizard.NextCommand.CanExecute(null));
+		}
+
+		[Fact]
 		public void UnitsDialogReportsTheChosenUnit()
 		{
 			UnitsVM units = new UnitsVM { IsUnitsDialogVisible = true };
@@ -219,7 +244,7 @@ namespace EVBETEC.Tests
 
 			Assert.Equal(Constants.ItemsInListBox, right.TemplateIdentifier);
 			Assert.True(right.IsItemsVisible);
-			Assert.Equal(3, documents.Documents.Count);
+			Assert.Equal(new[] { "User manual", "Installation guide", "Parts list" }, documents.Documents.Select(document => document.Key));
 			Assert.Equal(Constants.ReadMeLink, ((ListItemTemplate)links.Links[1]).Identifier);
 			links.SelectedLink = links.Links[1];
 			Assert.Equal(Constants.ReadMeControl, right.TemplateIdentifier);
