@@ -106,7 +106,7 @@ namespace WPF_Styles
             {
                 dependencyObject = LogicalTreeHelper.GetParent(dependencyObject);
             }
-            while (dependencyObject != null && dependencyObject.GetType() != typeof(T));
+            while (dependencyObject != null && !(dependencyObject is T));
 
             return dependencyObject as T;
         }

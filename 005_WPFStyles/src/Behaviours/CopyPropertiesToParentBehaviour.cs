@@ -58,7 +58,6 @@ namespace WPF_Styles.Behaviours
                 base.AssociatedObject.Click += new RoutedEventHandler(AssociatedObject_Click);
                 base.AssociatedObject.PreviewTouchUp += AssociatedObject_PreviewTouchUp;
                 base.AssociatedObject.PreviewTouchDown += AssociatedObject_PreviewTouchDown;
-                base.AssociatedObject.Unloaded += new RoutedEventHandler(AssociatedObject_Unloaded);
             }
             base.OnAttached();
         }
@@ -145,23 +144,24 @@ namespace WPF_Styles.Behaviours
                         ToggleButton associatedToggle = associatedButton as ToggleButton;
                         if (!IsCheckedOnPopupClosed && associatedToggle != null)
                             associatedToggle.IsChecked = false;
+
+                        parentSplitButton.SetCurrentValue(SplitButton.IsDropDownOpenProperty, false);
                     }
                 }
             }
         }
 
         /// <summary>
-        /// Unloaded is used as the detach point, so the handlers are removed even when the
-        /// behaviour is never explicitly detached.
+        /// The handlers stay until the behaviour is detached: a popup's content is unloaded each
+        /// time the popup closes and loaded again when it opens.
         /// </summary>
-        private void AssociatedObject_Unloaded(object sender, RoutedEventArgs e)
+        protected override void OnDetaching()
         {
             if (base.AssociatedObject != null)
             {
                 base.AssociatedObject.Click -= new RoutedEventHandler(AssociatedObject_Click);
                 base.AssociatedObject.PreviewTouchUp -= AssociatedObject_PreviewTouchUp;
                 base.AssociatedObject.PreviewTouchDown -= AssociatedObject_PreviewTouchDown;
-                base.AssociatedObject.Unloaded -= new RoutedEventHandler(AssociatedObject_Unloaded);
             }
             base.OnDetaching();
         }

@@ -52,6 +52,10 @@ namespace WPF_Styles.Converters
                     userControl = new Search();
                     break;
 
+                // An empty name, as a message box without an icon gives, shows nothing.
+                case "":
+                    break;
+
                 // Unknown names show the error icon instead of showing nothing.
                 default:
                     userControl = new MessageError();

@@ -168,6 +168,7 @@ namespace WPF_Styles.CustomControls
 
             if (m_sldrRGB != null)
             {
+                PositionThumb(Color);
                 m_sldrRGB.ValueChanged += sldrRGBValueChanged;
             }
 
@@ -264,6 +265,12 @@ namespace WPF_Styles.CustomControls
         /// <summary>Position the RGB thumb to match the given colour</summary>
         internal void PositionThumb(Color colour)
         {
+            // A colour given before the template is applied has no slider yet; OnApplyTemplate
+            // positions it then.
+            if (m_sldrRGB == null)
+            {
+                return;
+            }
              // Pure red is both hue 0 and hue 360. If the thumb is already past the middle, it is
              // sent to the right end instead of snapping back to 0.
              if (Color.ToArgb() == Color.Red.ToArgb() && m_sldrRGB.Value > (m_sldrRGB.Maximum / 2))
