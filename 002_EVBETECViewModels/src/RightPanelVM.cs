@@ -233,7 +233,11 @@ namespace EVBETEC.ViewModels
 			foreach (TemplateViewModel item in items.OfType<TemplateViewModel>().Where(item => item.IsVisible))
 			{
 				yield return item;
-				foreach (TemplateViewModel template in item.AreTemplatesVisible ? VisibleInputs(item.RunTimeTemplates) : Enumerable.Empty<TemplateViewModel>())
+				if (!item.AreTemplatesVisible)
+				{
+					continue;
+				}
+				foreach (TemplateViewModel template in VisibleInputs(item.RunTimeTemplates))
 				{
 					yield return template;
 				}
