@@ -52,6 +52,11 @@ namespace EVBETEC.Tests
 			Assert.Equal("Kit wizard", strings.GetStringForID("wizard"));
 			Assert.Equal("", strings.GetStringForID("unknown"));
 			Assert.Empty(m_reports);
+
+			// An ID given again, spaces and all, keeps its first text.
+			strings.Associate(" wizard ", "First");
+			strings.Associate(" wizard ", "Second");
+			Assert.Equal("First", strings.GetStringForID(" wizard "));
 		}
 
 		[Fact]

@@ -30,7 +30,7 @@ namespace EVBETEC.Model.Data
 		/// </summary>
 		public void Associate(string id, string text)
 		{
-			if (!string.IsNullOrEmpty(id.Trim()) && !string.IsNullOrEmpty(text.Trim()) && !strings.ContainsKey(id.Trim()))
+			if (!string.IsNullOrEmpty(id.Trim()) && !string.IsNullOrEmpty(text.Trim()) && !strings.ContainsKey(id))
 			{
 				strings.Add(id, text);
 			}
