@@ -115,6 +115,11 @@ namespace WPF_Styles.Behaviours
 
             Border parentBorder = CommonMethods.GetVisualParent<Border>(textBlock);
 
+            if (parentBorder == null)
+            {
+                return;
+            }
+
             if (textBlock.ActualWidth < width)
             {
                 ToolTipService.SetIsEnabled(parentBorder, true);
@@ -136,6 +141,11 @@ namespace WPF_Styles.Behaviours
             double width = textBlock.DesiredSize.Width;
 
             Border parentBorder = CommonMethods.GetVisualParent<Border>(contentPresenter);
+
+            if (parentBorder == null)
+            {
+                return;
+            }
 
             if (contentPresenter.ActualWidth < width)
             {
