@@ -133,8 +133,8 @@ namespace WPF_Styles.Behaviours
                 {
                     var ownerTextbox = AssociatedObject.PlacementTarget as FrameworkElement;
 
-                    double txtBoxLocation = ownerTextbox.PointToScreen(new Point(0, 0)).X;
-                    double ddLocation = itemsControl.PointToScreen(new Point(0, 0)).X;
+                    double txtBoxLocation = ownerTextbox.PointToScreen(new Point(0, 0)).X / s_screenScaling;
+                    double ddLocation = itemsControl.PointToScreen(new Point(0, 0)).X / s_screenScaling;
                     if (ddLocation > txtBoxLocation)
                     {
                         //dd starts to the right of the left edge
