@@ -45,6 +45,10 @@ namespace WPF_Styles.Behaviours
             if (m_dragMoveRestore)
             {
                 m_dragMoveRestore = false;
+                if (e.LeftButton != MouseButtonState.Pressed)
+                {
+                    return;
+                }
                 Point p = m_parentWindow.PointToScreen(e.MouseDevice.GetPosition(m_parentWindow));
                 // Centres the restored window under the cursor horizontally and places it 20 units
                 // above the cursor, so the drag continues from the title area.
