@@ -31,7 +31,11 @@ namespace WPF_Styles.Converters
                 return new SolidColorBrush(Colors.AliceBlue);
             }
             // values[0] must be an AssignerColour. Any other type, including an unset value during
-            // binding setup, throws an invalid cast.
+            // binding setup, returns the AliceBlue fallback.
+            if (!(values[0] is AssignerColour))
+            {
+                return new SolidColorBrush(Colors.AliceBlue);
+            }
             AssignerColour displayedColour = (AssignerColour)values[0];
             SolidColorBrush result;
             // The element supplies the resource lookup. That way the brush follows the resources

@@ -28,12 +28,13 @@ namespace WPF_Styles.Converters
         /// <returns>Signal strength bar colour</returns>
         public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
-            if (values == null)
+            // values[0] must be a boxed double; any other value, such as an unset one during
+            // binding setup, gives no brush.
+            if (values == null || !(values[0] is double))
             {
                 return DependencyProperty.UnsetValue;
             }
 
-            // values[0] must be a boxed double, otherwise the unboxing cast throws.
             double signalStrengthPercentage = (double)values[0];
             FrameworkElement currentFrameworkElement = values[1] as FrameworkElement;
             // Resources are looked up from the element, so without one no brush can be resolved.

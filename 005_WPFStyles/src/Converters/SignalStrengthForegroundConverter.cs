@@ -119,13 +119,13 @@ namespace WPF_Styles.Converters
         /// <returns>Colour brush own based on specified colour using string value and calculation.</returns>
         public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
-            // Check for valid array.
-            if (values == null)
+            // Check for valid array and value.
+            if (values == null || !(values[1] is double))
                 return DependencyProperty.UnsetValue;
 
             // Expected binding order: thresholds, value, element, default brush. A wrong type at
-            // index 0, 1 or 3 throws or gives null, and index 1 must be a boxed double.
-            ObservableCollection<Threshold> thresholds = (ObservableCollection<Threshold>)values[0];
+            // index 0 or 3 gives null.
+            ObservableCollection<Threshold> thresholds = values[0] as ObservableCollection<Threshold>;
             double value = (double)values[1];
             FrameworkElement element = values[2] as FrameworkElement;
             SolidColorBrush defaultFillColour = values[3] as SolidColorBrush;
