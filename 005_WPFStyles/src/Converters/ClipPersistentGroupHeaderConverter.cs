@@ -40,8 +40,11 @@ namespace WPF_Styles.Converters
             {
                 return DependencyProperty.UnsetValue;
             }
-            // The casts throw if a binding supplies UnsetValue or another type. Only the length is
-            // checked.
+            // The types are checked before the casts, so UnsetValue or another type yields no clip.
+            if (!(values[0] is double) || !(values[1] is double) || !(values[3] is Thickness))
+            {
+                return DependencyProperty.UnsetValue;
+            }
             double width = (double)values[0];
             double height = (double)values[1];
             TransformGroup tgroup = values[2] as TransformGroup;
