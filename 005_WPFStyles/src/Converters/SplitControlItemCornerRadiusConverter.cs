@@ -13,7 +13,7 @@ namespace WPF_Styles.Converters
 
         public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
-            if (values == null)
+            if (values == null || !(values[0] is System.Collections.Generic.IEnumerable<object>) || !(values[1] is PopupDirection))
             {
                 return new CornerRadius(0);
             }
