@@ -380,17 +380,18 @@ namespace WPF_Styles.CustomControls
     {
       var timeBar = (TimeBar)d;
 
-      // The detach removes the static method, while the attach adds a lambda. The lambda is needed
-      // because a collection passes itself as the sender, not the TimeBar that
+      // The stored handler is detached from the old collection before a new one is attached. The
+      // lambda is needed because a collection passes itself as the sender, not the TimeBar that
       // Events_CollectionChanged expects.
       if (e.OldValue != null)
       {
-        ((ObservableCollection<Event>)e.OldValue).CollectionChanged -= Events_CollectionChanged;
+        ((ObservableCollection<Event>)e.OldValue).CollectionChanged -= timeBar.m_eventsChangedHandler;
       }
 
       if (e.NewValue != null)
       {
-        ((ObservableCollection<Event>)e.NewValue).CollectionChanged += (sender, eh) => { Events_CollectionChanged(timeBar, eh); };
+        timeBar.m_eventsChangedHandler = (sender, eh) => { Events_CollectionChanged(timeBar, eh); };
+        ((ObservableCollection<Event>)e.NewValue).CollectionChanged += timeBar.m_eventsChangedHandler;
       }
 
       timeBar.CheckEventsList();
@@ -1049,6 +1050,10 @@ namespace WPF_Styles.CustomControls
     private double m_mouseDownPointOffset;
     private Point m_mouseDownScreenPoint;
     private Point m_mouseDownTimePoint;
+
+    // handler attached to the current Events collection
+    private NotifyCollectionChangedEventHandler m_eventsChangedHandler;
+
     private const long TICKS_PER_HOUR = 36000000000;
     #endregion
 

@@ -55,6 +55,10 @@ namespace WPF_Styles.CustomControls.DAT
 
         private double m_unitSize;   // represents the scale between time and pixels in the current view
 
+        // handlers attached to the current Events and Layers collections
+        private NotifyCollectionChangedEventHandler m_eventsChangedHandler;
+        private NotifyCollectionChangedEventHandler m_layersChangedHandler;
+
         #endregion
 
         #region Dependency Properties
@@ -195,16 +199,16 @@ namespace WPF_Styles.CustomControls.DAT
         {
             var lbar = (LayerBar)d;
 
-            // Removing the handler by method group does not detach the lambda added below, so the
-            // old collection keeps its subscription.
+            // The stored handler is detached from the old collection before a new one is attached.
             if (e.OldValue != null)
             {
-                ((ObservableCollection<Event>)e.OldValue).CollectionChanged -= Events_CollectionChanged;
+                ((ObservableCollection<Event>)e.OldValue).CollectionChanged -= lbar.m_eventsChangedHandler;
             }
 
             if (e.NewValue != null)
             {
-                ((ObservableCollection<Event>)e.NewValue).CollectionChanged += (sender, eh) => Events_CollectionChanged(lbar, eh);
+                lbar.m_eventsChangedHandler = (sender, eh) => Events_CollectionChanged(lbar, eh);
+                ((ObservableCollection<Event>)e.NewValue).CollectionChanged += lbar.m_eventsChangedHandler;
             }
             lbar.CheckEventsList();
         }
@@ -229,12 +233,13 @@ namespace WPF_Styles.CustomControls.DAT
 
             if (e.OldValue != null)
             {
-                ((ObservableCollection<Layer>)e.OldValue).CollectionChanged -= Layers_CollectionChanged;
+                ((ObservableCollection<Layer>)e.OldValue).CollectionChanged -= lbar.m_layersChangedHandler;
             }
 
             if (e.NewValue != null)
             {
-                ((ObservableCollection<Layer>)e.NewValue).CollectionChanged += (sender, eh) => Layers_CollectionChanged(lbar, eh);
+                lbar.m_layersChangedHandler = (sender, eh) => Layers_CollectionChanged(lbar, eh);
+                ((ObservableCollection<Layer>)e.NewValue).CollectionChanged += lbar.m_layersChangedHandler;
             }
             lbar.CheckLayerView();
         }
