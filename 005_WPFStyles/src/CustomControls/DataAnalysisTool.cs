@@ -103,8 +103,8 @@ namespace WPF_Styles.CustomControls
             // else slide right to begin at the minimum.
             if (dat.MaximumTime < dat.MinimumTime + (dat.EndTime - dat.StartTime) && dat.MinimumTime > dat.StartTime)
             {
-                dat.StartTime = dat.MinimumTime;
                 dat.EndTime = dat.MaximumTime;
+                dat.StartTime = dat.MinimumTime;
             }
             else if (dat.MinimumTime > dat.StartTime)
             {
@@ -249,10 +249,19 @@ namespace WPF_Styles.CustomControls
         {
             Layers.Clear();
             Events.Clear();
-            // Maximum is set before Minimum so the new minimum is always below it; both setters
-            // run their window adjustment.
-            MaximumTime = System.DateTime.Now;
-            MinimumTime = MaximumTime.Subtract(new System.TimeSpan(0, 10, 0));
+            // The order of the two setters keeps the minimum below the maximum at every step; both
+            // setters run their window adjustment.
+            System.DateTime now = System.DateTime.Now;
+            if (now <= MinimumTime)
+            {
+                MinimumTime = now.Subtract(new System.TimeSpan(0, 10, 0));
+                MaximumTime = now;
+            }
+            else
+            {
+                MaximumTime = now;
+                MinimumTime = MaximumTime.Subtract(new System.TimeSpan(0, 10, 0));
+            }
         }
 
         private static System.DateTime AddTimeSpanToDateTime(System.DateTime startTime, System.TimeSpan duration)

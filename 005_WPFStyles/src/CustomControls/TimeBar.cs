@@ -107,8 +107,8 @@ namespace WPF_Styles.CustomControls
       // fits below MaximumTime, it becomes the whole range.
       if ((timeBar.MaximumTime < timeBar.MinimumTime + (timeBar.ViewAreaEnd - timeBar.ViewAreaStart)) && (timeBar.MinimumTime > timeBar.ViewAreaStart))
       {
-        timeBar.ViewAreaStart = timeBar.MinimumTime;
         timeBar.ViewAreaEnd = timeBar.MaximumTime;
+        timeBar.ViewAreaStart = timeBar.MinimumTime;
       }
       else if (timeBar.MinimumTime > timeBar.ViewAreaStart)
       {
