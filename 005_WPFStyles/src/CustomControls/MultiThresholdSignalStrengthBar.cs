@@ -263,11 +263,11 @@ namespace WPF_Styles.CustomControls
             double labelSeventyPosition = LabelSeventyPosition + MeasureText(m_70) + LABEL_PADDING;
             double labelHundredPosition = LabelHundredPosition + MeasureText(m_100) + LABEL_PADDING;
 
-            // Subtracting half the width gives the label centre plus padding; with the example
-            // above, 135 - 15 = 120.
-            double labelFiftyPositionMiddle = labelFiftyPosition - (MeasureText(m_50) / 2);
-            double labelSeventyPositionMiddle = labelSeventyPosition - (MeasureText(m_70) / 2);
-            double labelHundredPositionMiddle = labelHundredPosition - (MeasureText(m_100) / 2);
+            // Adding half the width to the left edge gives the label centre; with the example
+            // above, 100 + 15 = 115.
+            double labelFiftyPositionMiddle = LabelFiftyPosition + (MeasureText(m_50) / 2);
+            double labelSeventyPositionMiddle = LabelSeventyPosition + (MeasureText(m_70) / 2);
+            double labelHundredPositionMiddle = LabelHundredPosition + (MeasureText(m_100) / 2);
 
             // The fifty label hides when its centre leaves the bar or its right edge runs into the
             // hundred label's left edge.
