@@ -120,17 +120,17 @@ using WPFStyles.CustomEventArgs;
 
 		public override void OnApplyTemplate()
 		{
+			base.OnApplyTemplate();
 			// The watermark field is replaced by the template part. If the part is missing,
-			// OnTextChanged will fail on the null field.
-			m_waterMark = GetTemplateChild(@"txtWatermark") as TextBlock;
+			// a detached TextBlock is used instead.
+			m_waterMark = GetTemplateChild(@"txtWatermark") as TextBlock ?? new TextBlock();
 			m_btnClear = GetTemplateChild(@"btnClearSearchBox") as Button;
 			if (m_btnClear == null)
 			{
-				// Without a clear button this returns before base.OnApplyTemplate runs.
+				// Without a clear button there is no click handler to attach.
 				return;
 			}
 			m_btnClear.Click += ClearSearchBoxClick;
-			base.OnApplyTemplate();
 		}
 
 		protected override void OnTextChanged(TextChangedEventArgs e)
