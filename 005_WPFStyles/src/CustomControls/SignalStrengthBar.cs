@@ -518,11 +518,17 @@ namespace WPF_Styles.CustomControls
             DrawThresholds();
         }
 
+        private void ThresholdList_CollectionChangedForThis(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            ThresholdList_CollectionChanged(this, e);
+        }
+
         private void SignalStrengthBar_Loaded(object sender, RoutedEventArgs e)
         {
-            // Subscribed on every Loaded and never removed. A control that loads more than once
-            // gets duplicate handlers.
-            ThresholdList.CollectionChanged += (eventSender, eh) => ThresholdList_CollectionChanged(this, eh);
+            // Removed before being added, so a control that loads more than once keeps a single
+            // handler.
+            ThresholdList.CollectionChanged -= ThresholdList_CollectionChangedForThis;
+            ThresholdList.CollectionChanged += ThresholdList_CollectionChangedForThis;
 
             DrawThresholds();
         }
@@ -532,11 +538,10 @@ namespace WPF_Styles.CustomControls
             SignalStrengthBar signalBar = (SignalStrengthBar)d;
 
             // Only runs when the list still looks like the default pair. It compares First to
-            // LowerThreshold and Last to Threshold, which is the reverse of the order the default
-            // list is built in, so it matches when both values are equal.
+            // Threshold and Last to LowerThreshold, the order the default list is built in.
             if (signalBar.ThresholdList != null && signalBar.ThresholdList.Count == 2
-              && signalBar.ThresholdList.First().Value == signalBar.LowerThreshold
-              && signalBar.ThresholdList.Last().Value == signalBar.Threshold)
+              && signalBar.ThresholdList.First().Value == signalBar.Threshold
+              && signalBar.ThresholdList.Last().Value == signalBar.LowerThreshold)
             {
                 if ((double)e.NewValue > (double)signalBar.GetValue(ThresholdProperty))
                 {
@@ -557,8 +562,8 @@ namespace WPF_Styles.CustomControls
             SignalStrengthBar signalBar = (SignalStrengthBar)d;
 
             if (signalBar.ThresholdList != null && signalBar.ThresholdList.Count == 2
-              && signalBar.ThresholdList.First().Value == signalBar.LowerThreshold
-              && signalBar.ThresholdList.Last().Value == signalBar.Threshold)
+              && signalBar.ThresholdList.First().Value == signalBar.Threshold
+              && signalBar.ThresholdList.Last().Value == signalBar.LowerThreshold)
             {
                 if ((double)e.NewValue < (double)signalBar.GetValue(ThresholdProperty))
                 {
