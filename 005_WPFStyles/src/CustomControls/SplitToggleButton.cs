@@ -73,14 +73,14 @@ namespace WPF_Styles.CustomControls
 
             if (splitToggleButton.m_mainToggleButton != null)
             {
-                // Unboxing the new value as bool throws if IsChecked is set to null.
-                splitToggleButton.m_mainToggleButton.IsChecked = (bool)e.NewValue;
+                // The new value is passed on as a nullable bool, so null is carried over as is.
+                splitToggleButton.m_mainToggleButton.IsChecked = (bool?)e.NewValue;
             }
 
             // Pushing the value into the inner button re-enters this callback through
             // SetCurrentValue. The value is already equal at that point, so no second change is
             // raised.
-            if ((bool)e.NewValue)
+            if ((bool?)e.NewValue == true)
             {
                 splitToggleButton.RaiseEvent(new RoutedEventArgs(CheckedEvent));
             }
@@ -131,8 +131,8 @@ namespace WPF_Styles.CustomControls
             }
             if (e.Key == Key.Return || e.Key == Key.Space || e.Key == Key.Return)
             {
-                // Negating a nullable bool that is null gives null, which then fails the unboxing
-                // in the change callback.
+                // Negating a nullable bool that is null gives null, which the change callback
+                // treats as unchecked.
                 IsChecked = !IsChecked;
             }
         }
