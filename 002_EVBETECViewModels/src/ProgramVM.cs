@@ -118,13 +118,13 @@ namespace EVBETEC.ViewModels
 					m_rightpanelVM.TemplateIdentifier = Constants.ItemsInItemsInControl;
 					// Step IDs count from 1 in configuration order, e.g. the third group gets step
 					// ID 3.
-					int num = 0;
+					int stepID = 0;
 					if (m_savedWizardLink == null)
 					{
 						foreach (InputElementGroup inputElementGroup in m_extractor.DataFromXML.UserInputs.InputElementGroups)
 						{
-							num++;
-							addWizardSteps(inputElementGroup, m_extractor.DataFromXML.Units, num);
+							stepID++;
+							addWizardSteps(inputElementGroup, m_extractor.DataFromXML.Units, stepID);
 						}
 						// Snapshot of the built steps; the same item objects are shared, not
 						// copied.
@@ -195,7 +195,7 @@ namespace EVBETEC.ViewModels
 				// Common data must be filled first, because IsInfoVisible reads IsHelpText, Tip
 				// and HelpFilePath set there.
 				fillCommonData(ref templateViewModel, ref inputElement);
-				((TextBoxTemplate)templateViewModel).IsInfoVisible = (((templateViewModel.IsHelpText && !string.IsNullOrWhiteSpace(templateViewModel.Tip)) || (!templateViewModel.IsHelpText && !string.IsNullOrWhiteSpace(templateViewModel.HelpFilePath))) ? true : false);
+				((TextBoxTemplate)templateViewModel).IsInfoVisible = (templateViewModel.IsHelpText && !string.IsNullOrWhiteSpace(templateViewModel.Tip)) || (!templateViewModel.IsHelpText && !string.IsNullOrWhiteSpace(templateViewModel.HelpFilePath));
 				((TextBoxTemplate)templateViewModel).MaxLength = ((TextElementData)inputElement).MaxLength;
 				((TextBoxTemplate)templateViewModel).InputMode = ((TextElementData)inputElement).Mode;
 				((TextBoxTemplate)templateViewModel).Convert = ((TextElementData)inputElement).Convert;
@@ -231,11 +231,11 @@ namespace EVBETEC.ViewModels
 				templateViewModel = new ComboBoxTemplate();
 				((ComboBoxTemplate)templateViewModel).ParentStepID = stepID;
 				fillCommonData(ref templateViewModel, ref inputElement);
-				((ComboBoxTemplate)templateViewModel).IsInfoVisible = (((templateViewModel.IsHelpText && !string.IsNullOrWhiteSpace(templateViewModel.Tip)) || (!templateViewModel.IsHelpText && !string.IsNullOrWhiteSpace(templateViewModel.HelpFilePath))) ? true : false);
+				((ComboBoxTemplate)templateViewModel).IsInfoVisible = (templateViewModel.IsHelpText && !string.IsNullOrWhiteSpace(templateViewModel.Tip)) || (!templateViewModel.IsHelpText && !string.IsNullOrWhiteSpace(templateViewModel.HelpFilePath));
 				((ComboBoxTemplate)templateViewModel).OptionChangedCommand = new RelayCommand(OnOptionsInComboboxChanged);
 				// Position of the current option, used to turn the selected option into
 				// SelectedIndex.
-				int num = 0;
+				int optionIndex = 0;
 				foreach (InputElementOption option in ((ChoicesElementData)inputElement).Options)
 				{
 					OptionTemplate optionTemplate = new OptionTemplate();
@@ -250,9 +250,9 @@ namespace EVBETEC.ViewModels
 					}
 					if (option.IsSelected)
 					{
-						((ComboBoxTemplate)templateViewModel).SelectedIndex = num;
+						((ComboBoxTemplate)templateViewModel).SelectedIndex = optionIndex;
 					}
-					num++;
+					optionIndex++;
 				}
 				// With no option marked selected, the first one is used; an element with no
 				// options throws on the index below.
@@ -272,7 +272,7 @@ namespace EVBETEC.ViewModels
 				templateViewModel = new CheckBoxTemplate();
 				((CheckBoxTemplate)templateViewModel).ParentStepID = stepID;
 				fillCommonData(ref templateViewModel, ref inputElement);
-				((CheckBoxTemplate)templateViewModel).IsInfoVisible = (((templateViewModel.IsHelpText && !string.IsNullOrWhiteSpace(templateViewModel.Tip)) || (!templateViewModel.IsHelpText && !string.IsNullOrWhiteSpace(templateViewModel.HelpFilePath))) ? true : false);
+				((CheckBoxTemplate)templateViewModel).IsInfoVisible = (templateViewModel.IsHelpText && !string.IsNullOrWhiteSpace(templateViewModel.Tip)) || (!templateViewModel.IsHelpText && !string.IsNullOrWhiteSpace(templateViewModel.HelpFilePath));
 				((CheckBoxTemplate)templateViewModel).OptionChangedCommand = new RelayCommand(OnCheckBoxOptionChanged);
 				((CheckBoxTemplate)templateViewModel).IsValueChecked = ((CheckBoxElementData)inputElement).IsChecked;
 				foreach (InputElementData dynamicElementListChecked in ((CheckBoxElementData)inputElement).DynamicElementListChecked)
@@ -283,7 +283,7 @@ namespace EVBETEC.ViewModels
 				{
 					((CheckBoxTemplate)templateViewModel).AddUIUnCheckedTemplate(inputTypesToTemplates(dynamicElementListUnChecked, units, stepID));
 				}
-				((CheckBoxTemplate)templateViewModel).OptionChangedCommand.Execute((CheckBoxTemplate)templateViewModel);
+				((CheckBoxTemplate)templateViewModel).OptionChangedCommand.Execute(templateViewModel);
 				break;
 			}
 			case InputElementType.Radio:
@@ -292,22 +292,22 @@ namespace EVBETEC.ViewModels
 				radioCollection.ParentStepID = stepID;
 				templateViewModel = radioCollection;
 				fillCommonData(ref templateViewModel, ref inputElement);
-				((RadioCollection)templateViewModel).IsInfoVisible = (((templateViewModel.IsHelpText && !string.IsNullOrWhiteSpace(templateViewModel.Tip)) || (!templateViewModel.IsHelpText && !string.IsNullOrWhiteSpace(templateViewModel.HelpFilePath))) ? true : false);
-				bool flag = false;
+				((RadioCollection)templateViewModel).IsInfoVisible = (templateViewModel.IsHelpText && !string.IsNullOrWhiteSpace(templateViewModel.Tip)) || (!templateViewModel.IsHelpText && !string.IsNullOrWhiteSpace(templateViewModel.HelpFilePath));
+				bool anyChecked = false;
 				((RadioCollection)templateViewModel).OptionChangedCommand = new RelayCommand(OnRadioButtonOptionChanged);
-				foreach (InputElementOption option2 in ((ChoicesElementData)inputElement).Options)
+				foreach (InputElementOption option in ((ChoicesElementData)inputElement).Options)
 				{
 					RadioButtonTemplate radioButtonTemplate = new RadioButtonTemplate();
-					radioButtonTemplate.LabelName = option2.Value;
+					radioButtonTemplate.LabelName = option.Value;
 					// Radio buttons are grouped by the element's ID, so only one per element can
 					// be checked.
 					radioButtonTemplate.GroupName = inputElement.ID;
-					radioButtonTemplate.ID = option2.ID;
-					foreach (InputElementData dynamicElement2 in option2.DynamicElements)
+					radioButtonTemplate.ID = option.ID;
+					foreach (InputElementData dynamicElement in option.DynamicElements)
 					{
-						radioButtonTemplate.AddUITemplate(inputTypesToTemplates(dynamicElement2, units, stepID));
+						radioButtonTemplate.AddUITemplate(inputTypesToTemplates(dynamicElement, units, stepID));
 					}
-					if (option2.IsSelected)
+					if (option.IsSelected)
 					{
 						radioButtonTemplate.IsValueChecked = true;
 					}
@@ -319,16 +319,16 @@ namespace EVBETEC.ViewModels
 					// run rebuilds the same list.
 					if ((radioItem as RadioButtonTemplate).IsValueChecked)
 					{
-						flag = true;
-						((RadioCollection)templateViewModel).OptionChangedCommand.Execute((RadioCollection)templateViewModel);
+						anyChecked = true;
+						((RadioCollection)templateViewModel).OptionChangedCommand.Execute(templateViewModel);
 					}
 				}
 				// With none selected, the first button is checked; an element with no options
 				// throws here.
-				if (!flag)
+				if (!anyChecked)
 				{
 					(((RadioCollection)templateViewModel).RadioItems[0] as RadioButtonTemplate).IsValueChecked = true;
-					((RadioCollection)templateViewModel).OptionChangedCommand.Execute((RadioCollection)templateViewModel);
+					((RadioCollection)templateViewModel).OptionChangedCommand.Execute(templateViewModel);
 				}
 				break;
 			}

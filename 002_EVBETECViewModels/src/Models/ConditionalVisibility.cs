@@ -89,7 +89,7 @@ namespace EVBETEC.ViewModels.Models
 			{
 				foreach (TemplateViewModel stepItem in ((StepTemplate)contentItem).StepItems)
 				{
-					bool flag = false;
+					bool errorReported = false;
 					// Conditions are read in order; only InputElementCondition entries name a
 					// subject, operators are skipped.
 					Queue queue = new Queue(stepItem.VisibilityCondition);
@@ -120,10 +120,10 @@ namespace EVBETEC.ViewModels.Models
 							{
 								ErrorLog.LogException(ex);
 								errorMessageBox.Title = messaging.GetString("InvalidConditionEnteredTitle", CultureInfo.CurrentCulture);
-								if (!flag)
+								if (!errorReported)
 								{
 									errorMessageBox.ErrorMessages.Add(messaging.GetString("ConditionsWillNotBeCheckedMessage", CultureInfo.CurrentCulture) + "\nElement ID: " + stepItem.InputData.ID + "\tStep Number: " + stepItem.ParentStepID + "\n\n" + messaging.GetString("InvalidSourceIDMessage", CultureInfo.CurrentCulture) + ex.Message);
-									flag = true;
+									errorReported = true;
 								}
 								else if (errorMessageBox.ErrorMessages.Count != 0)
 								{
@@ -170,7 +170,7 @@ namespace EVBETEC.ViewModels.Models
 			foreach (TemplateViewModel item in SubjectAndObserverRelation[ID])
 			{
 				bool isVisible = item.IsVisible;
-				bool flag = CheckVisiblity(item);
+				bool isNowVisible = CheckVisiblity(item);
 				if (ID == stopElementID && !SubjectElements[ID].IsVisible)
 				{
 					stopStepIndex = maxStepID;
@@ -178,7 +178,7 @@ namespace EVBETEC.ViewModels.Models
 				}
 				// A visibility change in a later step stops navigation before that step, e.g. a
 				// change in step 4 sets the stop index to 3.
-				if (isVisible != flag && item.ParentStepID > SubjectElements[ID].ParentStepID && item.ParentStepID < stopStepIndex + 1)
+				if (isVisible != isNowVisible && item.ParentStepID > SubjectElements[ID].ParentStepID && item.ParentStepID < stopStepIndex + 1)
 				{
 					stopStepIndex = item.ParentStepID - 1;
 					stopElementID = item.InputData.ID;
@@ -196,7 +196,7 @@ namespace EVBETEC.ViewModels.Models
 		/// </summary>
 		private static bool CheckVisiblity(TemplateViewModel inputElementToCheck)
 		{
-			bool flag = true;
+			bool isVisible = true;
 			Queue queue = new Queue(inputElementToCheck.VisibilityCondition);
 			Stack stack = new Stack();
 			while (queue.Count != 0)
@@ -207,20 +207,18 @@ namespace EVBETEC.ViewModels.Models
 				}
 				try
 				{
-					flag = CheckCondition(stack.Pop());
+					isVisible = CheckCondition(stack.Pop());
 					if (queue.Count != 0)
 					{
 						object obj = queue.Dequeue();
 						if (obj is string)
 						{
-							bool flag2;
 							switch ((string)obj)
 							{
 							case "||":
-								if (!flag)
+								if (!isVisible)
 								{
-									flag2 = CheckCondition(stack.Pop());
-									flag |= flag2;
+									isVisible |= CheckCondition(stack.Pop());
 								}
 								else
 								{
@@ -228,18 +226,17 @@ namespace EVBETEC.ViewModels.Models
 								}
 								break;
 							case "&&":
-								if (!flag)
+								if (!isVisible)
 								{
 									stack.Pop();
 								}
 								else
 								{
-									flag2 = CheckCondition(stack.Pop());
-									flag &= flag2;
+									isVisible &= CheckCondition(stack.Pop());
 								}
 								break;
 							case "!":
-								flag = !flag;
+								isVisible = !isVisible;
 								break;
 							}
 						}
@@ -251,18 +248,18 @@ namespace EVBETEC.ViewModels.Models
 					errorMessageBox.Title = messaging.GetString("SubjectElementInvisibleTitle", CultureInfo.CurrentCulture);
 					errorMessageBox.ErrorMessages.Add(messaging.GetString("ConditionsWillNotBeCheckedMessage", CultureInfo.CurrentCulture) + "\nElement ID: " + inputElementToCheck.InputData.ID + "\tStep Number: " + inputElementToCheck.ParentStepID + "\n\n" + messaging.GetString("SubjectElementInvisibleReason", CultureInfo.CurrentCulture) + ex.Message);
 					errorMessageBox.CanShow();
-					flag = false;
+					isVisible = false;
 				}
-				stack.Push(flag);
+				stack.Push(isVisible);
 			}
 			// Visibility is only written when exactly one result remains, so an empty condition
 			// list leaves the element unchanged and returns true.
 			if (stack.Count == 1)
 			{
-				flag = (bool)stack.Pop();
-				inputElementToCheck.IsVisible = flag;
+				isVisible = (bool)stack.Pop();
+				inputElementToCheck.IsVisible = isVisible;
 			}
-			return flag;
+			return isVisible;
 		}
 
 		private static bool CheckCondition(object condition)

@@ -18,12 +18,12 @@ namespace EVBETEC.ViewModels.Models
 		public void fetchWizardData(string configfilename, string languagefilename, string documentsPath, string helpPath)
 		{
 			// Subscribes on every call, so calling this twice raises ShowUnitsDialog twice.
-			WizardXMLReader.ShowUnitsDialogEvent += WizardXMLReader_ShowUnitsDialogEvent1;
+			WizardXMLReader.ShowUnitsDialogEvent += WizardXMLReader_ShowUnitsDialogEvent;
 			strings = WizardXMLReader.ParseStringsXML(languagefilename);
 			DataFromXML = WizardXMLReader.ParseInputXML(configfilename, documentsPath, helpPath, strings);
 		}
 
-		private void WizardXMLReader_ShowUnitsDialogEvent1(object sender, UnitsType e)
+		private void WizardXMLReader_ShowUnitsDialogEvent(object sender, UnitsType e)
 		{
 			if (this.ShowUnitsDialog != null)
 			{
