@@ -19,7 +19,7 @@ namespace WPF_Styles.Converters
             {
                 // If the data context is null on our text box or RTB, we should force the watermark to be visible.
                 // This is a work-around to an issue happening when logging off and still having an active wizard in the
-                // background and requires a change to be made within this wizard before it can be opened again (AEI2 #18958)
+                // background and requires a change to be made within this wizard before it can be opened again.
                 return Visibility.Visible;
             }
 
