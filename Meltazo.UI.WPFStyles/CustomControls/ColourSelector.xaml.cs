@@ -14,7 +14,7 @@ namespace WPF_Styles.CustomControls
         /// <summary>Backing field for UseAlpha dependency property.</summary>
         public static readonly DependencyProperty UseAlphaProperty = DependencyProperty.Register("UseAlpha", typeof(bool), typeof(ColourSelector), new FrameworkPropertyMetadata(false, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, UseAlphaPropertyChangeCallback));
         /// <summary>Backing field for A dependency property.</summary>
-        public static readonly DependencyProperty AProperty = DependencyProperty.Register("A", typeof(byte), typeof(ColourSelector), new FrameworkPropertyMetadata((byte)255, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, APropertyChangedCallback));
+        public static readonly DependencyProperty AProperty = DependencyProperty.Register("A", typeof(byte), typeof(ColourSelector), new FrameworkPropertyMetadata(MAX_ALPHA_VALUE, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, APropertyChangedCallback));
         /// <summary>Backing field for B dependency property.</summary>
         public static readonly DependencyProperty BProperty = DependencyProperty.Register("B", typeof(byte), typeof(ColourSelector), new FrameworkPropertyMetadata(( byte)0, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, BPropertyChangedCallback));
         /// <summary>Backing field for Colour dependency property.</summary>

@@ -528,10 +528,8 @@ namespace WPF_Styles.CustomControls
       // against it, even while the mouse is captured outside the track.
       this.m_mouseDownScreenPoint = this.PointToScreen(mousePoint);
 
-      var m_mousetime = Convert.ToInt64(this.m_track.ValueFromPoint(mousePoint));
-
       this.m_overValue = this.m_thumb.IsMouseOver;
-      this.m_mouseDownTime = m_mousetime;
+      this.m_mouseDownTime = Convert.ToInt64(this.m_track.ValueFromPoint(mousePoint));
       this.m_mouseDownStartTime = Convert.ToInt64(this.SelectionStart);
       this.m_mouseDownEndTime = Convert.ToInt64(this.SelectionEnd);
 
