@@ -86,9 +86,9 @@ namespace WPF_Styles
             {
                 dependencyObject = VisualTreeHelper.GetParent(dependencyObject);
             }
-            while (dependencyObject != null && dependencyObject.GetType() != typeof(T));
+            while (dependencyObject != null && !(dependencyObject is T));
 
-            // The result is null when the root is reached with no exact match.
+            // The result is null when the root is reached with no parent of type T.
             return dependencyObject as T;
         }
 
