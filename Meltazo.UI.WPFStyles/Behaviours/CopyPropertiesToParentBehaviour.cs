@@ -90,7 +90,8 @@ namespace WPF_Styles.Behaviours
                 CopyPropertiesAndClosePopup(sender, e);
                 // Touch input does not reach the command through Click here, so a tap runs the
                 // command directly, after its properties have been copied to the parent.
-                associatedObject.Command.Execute(null);
+                if (associatedObject.Command != null)
+                    associatedObject.Command.Execute(associatedObject.CommandParameter);
             }
         }
 
