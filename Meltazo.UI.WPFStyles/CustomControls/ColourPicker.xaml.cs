@@ -20,6 +20,7 @@ namespace WPF_Styles.CustomControls
         Rectangle m_colourSpectrum;
         internal Bitmap m_spectrumBuffer;
         GraphicsPath m_graphPath = new GraphicsPath();
+        bool m_isUnloaded;
 
         Slider m_sldrRGB;
         Slider m_sldrAlpha;
@@ -70,6 +71,7 @@ namespace WPF_Styles.CustomControls
         public ColourPicker()
         {
             Unloaded += ColourPicker_Unloaded;
+            Loaded += ColourPicker_Loaded;
         }
         #endregion
         #region Properties
@@ -121,8 +123,9 @@ namespace WPF_Styles.CustomControls
             colourPicker.Color = Color.FromArgb(MAX_ALPHA, colourPicker.ARGB.R, colourPicker.ARGB.G, colourPicker.ARGB.B);
 
             // Alpha is written back only when the alpha byte really changed. That keeps a plain
-            // RGB change from re-entering AlphaChanged and raising TransparencyChanged.
-            if (((Color) e.NewValue).A != ((Color) e.OldValue).A)
+            // RGB change from re-entering AlphaChanged and raising TransparencyChanged. With
+            // transparency off the byte is the forced 255, and Alpha keeps its own value.
+            if (colourPicker.AlphaEnabled && ((Color) e.NewValue).A != ((Color) e.OldValue).A)
             {
                 colourPicker.Alpha = ((Color) e.NewValue).A;
             }
@@ -255,8 +258,11 @@ namespace WPF_Styles.CustomControls
             {
                 brush.InterpolationColors = colourBlend;
 
-                // m_graphPath is a field, so every call to DrawSpectrum adds one more rectangle to
-                // it.
+                // Each call starts a new path: a second rectangle over the first would leave the
+                // strip unfilled under the alternate fill mode, and Unloaded may have disposed the
+                // old path.
+                m_graphPath.Dispose();
+                m_graphPath = new GraphicsPath();
                 m_graphPath.AddRectangle(m_colourSpectrum);
                 tempGraphics.FillPath(brush, m_graphPath);
             }
@@ -400,9 +406,21 @@ namespace WPF_Styles.CustomControls
 
         void ColourPicker_Unloaded(object sender, RoutedEventArgs e)
         {
-            // The control is disposed on every Unloaded. If it is loaded again, the bitmap and
-            // path are already disposed until OnApplyTemplate runs again.
+            // The control is disposed on every Unloaded; ColourPicker_Loaded draws the bitmap and
+            // path again if it is loaded again.
             Dispose();
+            m_isUnloaded = true;
+        }
+
+        void ColourPicker_Loaded(object sender, RoutedEventArgs e)
+        {
+            // The template stays applied across an unload, so OnApplyTemplate does not redraw the
+            // spectrum that the sliders pick from.
+            if (m_isUnloaded)
+            {
+                m_isUnloaded = false;
+                DrawSpectrum();
+            }
         }
         #endregion
     }
